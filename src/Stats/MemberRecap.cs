@@ -13,9 +13,6 @@ public record MemberRecap
     [JsonPropertyName("year")]
     public int Year { get; set; }
 
-    /// <summary>
-    /// Null when the recap covers the whole year.
-    /// </summary>
     [JsonPropertyName("season")]
     public int? Season { get; set; }
 
