@@ -5,7 +5,7 @@ using Zallavia.iRacingData.Converters;
 namespace Zallavia.iRacingData.Results;
 
 /// <summary>
-/// A lap as the lap chart shows it: the lap with its position and its interval to the leader.
+/// A lap as the lap chart shows it: the lap with its position and interval.
 /// </summary>
 public record SubsessionChartLap : SubsessionLap
 {
