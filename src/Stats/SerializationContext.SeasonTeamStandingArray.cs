@@ -6,7 +6,7 @@ namespace Zallavia.iRacingData.Stats
 {
     /// <summary>
     /// Declares SeasonTeamStanding[] as the root type. License, SeasonTeamStandingCar,
-    /// SeasonTeamStandingDriver, their arrays, and the int, float, bool and string members are
+    /// SeasonTeamStandingDriver, their arrays, and the int, decimal, float, bool and string members are
     /// covered because they are reachable from that root. Any other type gets null from the
     /// resolver method below. The indenting setting is copied into s_defaultOptions, so Default
     /// writes indented JSON. An instance given its own options follows whatever WriteIndented those
@@ -23,6 +23,7 @@ namespace Zallavia.iRacingData.Stats
         /// directly, so it holds the same instance the options hand to the serializer.
         /// </summary>
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<bool> _Boolean;
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<decimal> _Decimal;
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<float> _Single;
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Zallavia.iRacingData.Common.License> _License;
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Zallavia.iRacingData.Stats.SeasonTeamStanding> _SeasonTeamStanding;
@@ -182,6 +183,11 @@ namespace Zallavia.iRacingData.Stats
                 return Create_Boolean(options);
             }
 
+            if (type == typeof(decimal))
+            {
+                return Create_Decimal(options);
+            }
+
             if (type == typeof(float))
             {
                 return Create_Single(options);
@@ -263,6 +269,28 @@ namespace Zallavia.iRacingData.Stats
             // Records this context as the producer of the info, which lets the library tie the
             // metadata back to this context when deciding whether a SerializeHandler may be used.
             // It is set even when a registered converter replaced the built-in description.
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        /// <summary>
+        /// Gets the <see cref="global::System.Text.Json.Serialization.Metadata.JsonTypeInfo{T}"/> for the corresponding type.
+        /// </summary>
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<decimal> Decimal
+        {
+            get => _Decimal ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<decimal>)Options.GetTypeInfo(typeof(decimal));
+        }
+
+        /// <summary>
+        /// decimal metadata, used by the avg_* members of team rows and driver rows.
+        /// </summary>
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<decimal> Create_Decimal(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<decimal>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<decimal> jsonTypeInfo))
+            {
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<decimal>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.DecimalConverter);
+            }
+
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
         }
@@ -776,10 +804,9 @@ namespace Zallavia.iRacingData.Stats
 
             properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info8);
 
-            // avg_start_position is read into an int, so the JSON value must be a whole number. 7
-            // reads as 7, while 7.5 fails with a JsonException rather than being rounded. The same
-            // holds for avg_finish_position and avg_field_size.
-            var info9 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            // avg_start_position is read into a decimal, so an average such as 7.5 is kept exactly.
+            // The same holds for avg_finish_position and avg_field_size.
+            var info9 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<decimal>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -796,9 +823,9 @@ namespace Zallavia.iRacingData.Stats
                 JsonPropertyName = "avg_start_position"
             };
 
-            properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info9);
+            properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<decimal>(options, info9);
 
-            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<decimal>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -815,9 +842,9 @@ namespace Zallavia.iRacingData.Stats
                 JsonPropertyName = "avg_finish_position"
             };
 
-            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info10);
+            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<decimal>(options, info10);
 
-            var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<decimal>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -834,7 +861,7 @@ namespace Zallavia.iRacingData.Stats
                 JsonPropertyName = "avg_field_size"
             };
 
-            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info11);
+            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<decimal>(options, info11);
 
             var info12 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
             {
@@ -1492,7 +1519,7 @@ namespace Zallavia.iRacingData.Stats
 
             properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info9);
 
-            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<decimal>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -1509,9 +1536,9 @@ namespace Zallavia.iRacingData.Stats
                 JsonPropertyName = "avg_start_position"
             };
 
-            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info10);
+            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<decimal>(options, info10);
 
-            var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<decimal>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -1528,9 +1555,9 @@ namespace Zallavia.iRacingData.Stats
                 JsonPropertyName = "avg_finish_position"
             };
 
-            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info11);
+            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<decimal>(options, info11);
 
-            var info12 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info12 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<decimal>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -1547,7 +1574,7 @@ namespace Zallavia.iRacingData.Stats
                 JsonPropertyName = "avg_field_size"
             };
 
-            properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info12);
+            properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<decimal>(options, info12);
 
             var info13 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
             {

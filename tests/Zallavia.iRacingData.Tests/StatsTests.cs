@@ -170,13 +170,13 @@ public class StatsTests
     {
         string json = $$"""
             [{"rank":1,"cust_id":-9001,"display_name":"Night Shift","weeks_counted":8,"starts":16,"wins":5,"top5":12,"top25_percent":14,"poles":3,
-              "avg_start_position":3,"avg_finish_position":2,"avg_field_size":24,"laps":1600,"laps_led":500,"incidents":40,"points":1500,"week_dropped":false,
+              "avg_start_position":3.5,"avg_finish_position":2.25,"avg_field_size":23.75,"laps":1600,"laps_led":500,"incidents":40,"points":1500,"week_dropped":false,
               "team_id":9001,"cars":[{"carclassid":4011,"carid":132},{"carclassid":4011,"carid":173}],
               "drivers":[{"rank":1,"cust_id":11,"display_name":"Ann Alpha","license":{{RoadLicense}},"weeks_counted":8,"starts":10,"wins":3,"top5":8,
                           "top25_percent":9,"poles":2,"avg_start_position":2,"avg_finish_position":2,"avg_field_size":24,"laps":1000,"laps_led":300,
                           "incidents":22,"points":900,"week_dropped":false},
                          {"rank":2,"cust_id":22,"display_name":"Bob Beta","license":{{OvalLicense}},"weeks_counted":6,"starts":6,"wins":2,"top5":4,
-                          "top25_percent":5,"poles":1,"avg_start_position":5,"avg_finish_position":3,"avg_field_size":24,"laps":600,"laps_led":200,
+                          "top25_percent":5,"poles":1,"avg_start_position":5.5,"avg_finish_position":3,"avg_field_size":24.5,"laps":600,"laps_led":200,
                           "incidents":18,"points":600,"week_dropped":true}]},
              {"rank":2,"cust_id":-9002,"display_name":"Day Shift","weeks_counted":7,"starts":14,"wins":1,"top5":6,"top25_percent":8,"poles":0,
               "avg_start_position":7,"avg_finish_position":6,"avg_field_size":24,"laps":1300,"laps_led":20,"incidents":61,"points":1100,"week_dropped":true,
@@ -189,6 +189,8 @@ public class StatsTests
         Assert.Equal([132, 173], teams[0].Cars!.Select(c => c.Carid));
         Assert.Equal(["Ann Alpha", "Bob Beta"], teams[0].Drivers!.Select(d => d.DisplayName));
         Assert.Equal(("Class C", 2.87f), (teams[0].Drivers![1].License!.GroupName, teams[0].Drivers![1].License!.SafetyRating));
+        Assert.Equal((3.5m, 2.25m, 23.75m), (teams[0].AverageStartPosition, teams[0].AverageFinishPosition, teams[0].AverageFieldSize));
+        Assert.Equal((5.5m, 24.5m), (teams[0].Drivers![1].AverageStartPosition, teams[0].Drivers![1].AverageFieldSize));
         Assert.Equal((9002, 61, true), (teams[1].TeamId, teams[1].Incidents, teams[1].WeekDropped));
         Assert.Empty(teams[1].Cars!);
         Assert.Null(teams[1].Drivers);
