@@ -2,16 +2,17 @@ using System.Text.Json.Serialization;
 
 namespace Zallavia.iRacingData.Lookups;
 
-/// <summary>
-/// No JsonPropertyName attributes here, so JSON keys must match these property names exactly,
-/// including case.
-/// </summary>
 public sealed class ClubHistoryLookup
 {
+    [JsonPropertyName("club_id")]
     public int ClubId { get; set; }
+    [JsonPropertyName("club_name")]
     public string? ClubName { get; set; }
+    [JsonPropertyName("season_year")]
     public int SeasonYear { get; set; }
+    [JsonPropertyName("season_quarter")]
     public int SeasonQuarter { get; set; }
+    [JsonPropertyName("region")]
     public string? Region { get; set; }
 }
 

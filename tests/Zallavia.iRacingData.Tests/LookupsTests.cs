@@ -11,23 +11,14 @@ public class LookupsTests
     public void ClubHistoryLookupArrayContext_ReadsClubsAndWritesThemBack()
     {
         const string json = """
-            [{"ClubId":33,"ClubName":"New England","SeasonYear":2026,"SeasonQuarter":4,"Region":"US"},
-             {"ClubId":47,"ClubName":"Benelux","SeasonYear":2026,"SeasonQuarter":4,"Region":"Europe"}]
+            [{"club_id":33,"club_name":"New England","season_year":2026,"season_quarter":4,"region":"US"},
+             {"club_id":47,"club_name":"Benelux","season_year":2026,"season_quarter":4,"region":"Europe"}]
             """;
 
         ClubHistoryLookup[] clubs = JsonAssert.ReadsAndWritesBack(json, ClubHistoryLookupArrayContext.Default.ClubHistoryLookupArray);
 
         Assert.Equal(["New England", "Benelux"], clubs.Select(c => c.ClubName));
         Assert.Equal((2026, 4, "Europe"), (clubs[1].SeasonYear, clubs[1].SeasonQuarter, clubs[1].Region));
-    }
-
-    [Fact]
-    public void ClubHistoryLookup_SkipsKeysNotSpelledLikeItsProperties()
-    {
-        ClubHistoryLookup club = JsonSerializer.Deserialize("""[{"ClubId":33,"club_name":"New England","clubId":1}]""", ClubHistoryLookupArrayContext.Default.ClubHistoryLookupArray)![0];
-
-        Assert.Equal(33, club.ClubId);
-        Assert.Null(club.ClubName);
     }
 
     [Fact]
